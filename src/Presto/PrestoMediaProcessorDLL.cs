@@ -53,6 +53,12 @@ namespace Presto {
 
 	// MARK: Event Arguments
 
+	public class LayoutUpdateEventArgs : System.EventArgs {
+	}
+
+	public class ProgressEventArgs : System.EventArgs {
+	}
+
 	public delegate void LayoutUpdateEventHandler(
 		object sender,
 		LayoutUpdateEventArgs args
